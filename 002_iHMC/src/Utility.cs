@@ -1,0 +1,35 @@
+using System;
+
+namespace iHMC
+{
+
+	public class Utility
+	{
+		/// <summary>
+		/// Splits at the first or last delim, dropping the delim itself; "a=b=c" with "=" gives
+		/// "a","b=c" from the left.
+		/// </summary>
+		public static string[] mySplit(string data, string delim, bool fromLeft)
+		{
+			string[] result = new string[2];
+			// Null or empty data yields two null elements.
+			if (data == null || data.Length <= 0)
+			{
+				return result;
+			}
+			int indx = -1;
+			if (fromLeft)
+			{
+				indx = data.IndexOf(delim);
+			}
+			else
+			{
+				indx = data.LastIndexOf(delim);
+			}
+			result[0] = data.Substring(0, indx);
+			result[1] = data.Substring(indx + delim.Length);
+			return result;
+		}
+
+	}
+}
