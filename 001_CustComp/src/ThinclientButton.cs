@@ -147,9 +147,8 @@ namespace CustComp
 			// status Online shows "HLx v.1.4.4:Online".
 			String[] split = this.thinVersion.Split(':');
 			// Changing this text fires lblVersionStatus_TextChanged, which sets the picture and
-			// the upgrade button.
-			this.lblVersionStatus.Text = split[1] + ":" + this.Status;
-			this.lblVersionStatus.Text = this.lblVersionStatus.Text.Trim();
+			// the upgrade button, and asks the device again; so it is set once, trimmed.
+			this.lblVersionStatus.Text = (split[1] + ":" + this.Status).Trim();
 			this.lblMac.Text = this.mac;
 		}
 
@@ -360,6 +359,10 @@ namespace CustComp
 			else if(name == "hrdp_version")
 			{
 				this.hrdp = value;
+			}
+			else if(name == "mac")
+			{
+				this.mac = value;
 			}
 			this.updateData();
 		}

@@ -9,7 +9,7 @@ namespace iHMC
 		/// <summary>
 		/// Enabled only when the reported version is 600 or higher; the code is ignored.
 		/// </summary>
-		public bool isEnable(int code)
+		public override bool isEnable(int code)
 		{
 			if (this.version < 600)
 			{

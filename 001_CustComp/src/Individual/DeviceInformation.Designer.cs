@@ -1,0 +1,74 @@
+namespace CustComp
+{
+	partial class DeviceInformation
+	{
+		/// <summary> 
+		/// Required designer variable.
+		/// </summary>
+		private System.ComponentModel.IContainer components = null;
+		private System.Windows.Forms.GroupBox grpDevice;
+		private System.Windows.Forms.ListView listView;
+		private System.Windows.Forms.ColumnHeader col1;
+		private System.Windows.Forms.ColumnHeader col2;
+
+		/// <summary> 
+		/// Clean up any resources being used.
+		/// </summary>
+		/// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
+		protected override void Dispose(bool disposing)
+		{
+			if (disposing && (components != null)) {
+				components.Dispose();
+			}
+			base.Dispose(disposing);
+		}
+
+		#region Windows Form Designer generated code
+
+		/// <summary> 
+		/// Required method for Designer support - do not modify 
+		/// the contents of this method with the code editor.
+		/// </summary>
+		private void InitializeComponent()
+		{
+			this.grpDevice = new System.Windows.Forms.GroupBox();
+			this.listView = new System.Windows.Forms.ListView();
+			this.col1 = new System.Windows.Forms.ColumnHeader();
+			this.col2 = new System.Windows.Forms.ColumnHeader();
+			this.grpDevice.SuspendLayout();
+			this.SuspendLayout();
+			// 
+			// grpDevice
+			// 
+			this.grpDevice.Controls.Add(this.listView);
+			this.grpDevice.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.grpDevice.Name = "grpDevice";
+			this.grpDevice.TabStop = false;
+			this.grpDevice.Text = "Device Information";
+			// 
+			// listView
+			// 
+			this.listView.Columns.AddRange(new System.Windows.Forms.ColumnHeader[] { this.col1, this.col2 });
+			this.listView.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.listView.FullRowSelect = true;
+			this.listView.Name = "listView";
+			this.listView.TabIndex = 0;
+			this.listView.View = System.Windows.Forms.View.Details;
+			this.col1.Text = "Name";
+			this.col1.Width = 140;
+			this.col2.Text = "Value";
+			this.col2.Width = 140;
+			// 
+			// DeviceInformation
+			// 
+			this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+			this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+			this.Controls.Add(this.grpDevice);
+			this.Name = "DeviceInformation";
+			this.Size = new System.Drawing.Size(301, 251);
+			this.grpDevice.ResumeLayout(false);
+			this.ResumeLayout(false);
+		}
+		#endregion
+	}
+}
