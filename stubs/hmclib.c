@@ -169,7 +169,7 @@ static void heartbeat(void)
 {
 	time_t now = time(NULL);
 	read_devices();
-	for (int i = 0; i < device_count; i++) {
+	for (int i = 0; i < device_count && !stop_requested; i++) {
 		device *d = &devices[i];
 		if (d->down && d->down_until && now >= d->down_until)
 			d->down = d->down_until = 0;

@@ -19,10 +19,10 @@ namespace iHMC.Tests
 			panel = app.find<GlobalPanel>("pnlGlobal");
 			result = (frmUpdateResult)HMC.GetInstance().UpdateResult;
 			app.page(0);
-			Assert.True(app.until(() => ThinclientButtonsOnline() == 3));
+			Assert.True(app.until(() => onlineTiles() == 3));
 		}
 
-		private int ThinclientButtonsOnline()
+		private int onlineTiles()
 		{
 			return new[] { "127.0.0.21", "127.0.0.22", "127.0.0.23" }.Count(ip => app.tile(ip) != null && app.tile(ip).Status == "Online");
 		}
