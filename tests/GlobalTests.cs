@@ -41,6 +41,8 @@ namespace iHMC.Tests
 		[Fact]
 		public void UpdateOfAllDevicesShowsSuccessAndTheDetail()
 		{
+			// A read-only grid has no row for new entries on Windows.
+			app.run(() => app.find<DataGridView>("dataGridView", result).AllowUserToAddRows = false);
 			string file = Path.GetTempFileName();
 			File.WriteAllText(file, "update");
 			send(file);

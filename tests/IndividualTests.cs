@@ -1,6 +1,7 @@
 using System.Drawing;
 using System.IO;
 using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 using CustComp;
 using CustComp.Global;
@@ -32,12 +33,17 @@ namespace iHMC.Tests
 			ThinclientButton tile = app.tile("127.0.0.23");
 			Assert.Equal(new[] { "unit-03", "127.0.0.23", "00-00-00-00-00-23", "HLx v.2.0.1:Online" },
 				new[] { "lblHostname", "lblIP", "lblMac", "lblVersionStatus" }.Select(name => label(tile, name)));
+			// Once the answers are in, the label stays as it is: each change asks the device again.
+			int changes = 0;
+			app.run(() => app.find<Label>("lblVersionStatus", tile).TextChanged += (s, e) => changes++);
+			Thread.Sleep(2000);
+			Assert.Equal(0, app.run(() => changes));
 			Assert.True(app.until(() => app.tile("127.0.0.22").agentVersion == "3.3.5"));
 
 			try
 			{
-				File.AppendAllText(App.Devices, "127.0.0.24;unit-04;mac=00-00-00-00-00-24;agent_version=3.3.5\n");
-				Assert.True(app.until(() => app.tile("127.0.0.24") != null && app.tile("127.0.0.24").Status == "Online"));
+				File.AppendAllText(App.Devices, "127.0.0.24;unit-04;mac=00-00-00-00-00-24;agent_version=3.3.5;thinclient_version=HLx v.2.1.0\n");
+				Assert.True(app.until(() => app.tile("127.0.0.24") != null && label(app.tile("127.0.0.24"), "lblVersionStatus") == "HLx v.2.1.0:Online"));
 			}
 			finally
 			{

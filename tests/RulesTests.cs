@@ -39,6 +39,7 @@ namespace iHMC.Tests
 			Assert.Equal(new[] { "a", "b=c" }, Utility.mySplit("a=b=c", "=", true));
 			Assert.Equal(new[] { "a=b", "c" }, Utility.mySplit("a=b=c", "=", false));
 			Assert.Equal(new string[] { null, null }, Utility.mySplit("", "=", true));
+			Assert.Equal(new[] { "a", null }, Utility.mySplit("a", "=", true));
 		}
 
 		[Fact]

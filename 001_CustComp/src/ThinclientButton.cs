@@ -143,12 +143,12 @@ namespace CustComp
 		{
 			this.lblHostname.Text = this.hostname;
 			this.lblIP.Text = this.ip;
-			// thinVersion must contain ':' or split[1] throws. "Thin Client: HLx v.1.4.4" with
-			// status Online shows "HLx v.1.4.4:Online".
+			// "Thin Client: HLx v.1.4.4" with status Online shows "HLx v.1.4.4:Online"; a version
+			// with no ':' is shown whole.
 			String[] split = this.thinVersion.Split(':');
 			// Changing this text fires lblVersionStatus_TextChanged, which sets the picture and
 			// the upgrade button, and asks the device again; so it is set once, trimmed.
-			this.lblVersionStatus.Text = (split[1] + ":" + this.Status).Trim();
+			this.lblVersionStatus.Text = ((split.Length > 1 ? split[1] : split[0]) + ":" + this.Status).Trim();
 			this.lblMac.Text = this.mac;
 		}
 
@@ -291,7 +291,6 @@ namespace CustComp
 			}
 			else if(name == "thinclient_version")
 			{
-				// The new value needs a ':' for updateData to split it.
 				this.thinVersion = value;
 			}
 			else if(name == "agent_version")
@@ -374,6 +373,7 @@ namespace CustComp
 			upgr.onClear();
 			// Blocks until the upgrade dialog is closed.
 			upgr.ShowDialog();
+			upgr.Dispose();
 			upgr = null;
 		}
     }

@@ -1,5 +1,6 @@
 using System;
 using System.Threading;
+using System.Windows.Forms;
 
 namespace iHMC
 {
@@ -16,12 +17,13 @@ namespace iHMC
 		}
 		
 		public void run(){			
-			// Init runs before Start. Any exception, including a missing DLL, is dropped, so run
-			// then simply ends.
+			// Init runs before Start. Any exception, including a missing DLL, ends run, and the
+			// user is told that the library has stopped.
 			try {				
 				HMCLoader.HMCLibInit();	      		
 				HMCLoader.HMCLibStart();	      			
-   			} catch (Exception){				
+   			} catch (Exception e){				
+				MessageBox.Show("The HMC library has stopped: " + e.GetBaseException().Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
    			}
 		}
 	}

@@ -26,6 +26,12 @@ namespace iHMC
 			{
 				indx = data.LastIndexOf(delim);
 			}
+			// Data without the delim stays whole in the first element.
+			if (indx < 0)
+			{
+				result[0] = data;
+				return result;
+			}
 			result[0] = data.Substring(0, indx);
 			result[1] = data.Substring(indx + delim.Length);
 			return result;

@@ -16,6 +16,7 @@ namespace CustComp.Configuration
 		{
 			BasicConfigurationWizard wizard = new BasicConfigurationWizard();
 			wizard.ShowDialog(this);
+			wizard.Dispose();
 		}
 
 		public void onResize()
@@ -62,6 +63,7 @@ namespace CustComp.Configuration
             prc.StartInfo.FileName = winPath + @"\explorer.exe";
             prc.StartInfo.Arguments = path;
             prc.Start();            
+            prc.Dispose();
         }
 	}
 }

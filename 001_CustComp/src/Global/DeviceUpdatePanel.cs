@@ -37,10 +37,12 @@ namespace CustComp.Global
 
         private void btnBrowse_Click(object sender, EventArgs e)
         {
-            OpenFileDialog dialog = new OpenFileDialog();
-            if (dialog.ShowDialog() == DialogResult.OK)
+            using (OpenFileDialog dialog = new OpenFileDialog())
             {
-                txtFile.Text = dialog.FileName;
+                if (dialog.ShowDialog() == DialogResult.OK)
+                {
+                    txtFile.Text = dialog.FileName;
+                }
             }
         }
 

@@ -10,6 +10,7 @@ namespace CustComp.Global
     public partial class frmUpdateResult : Form, UpdateReportEvent
     {
         public ArrayList list = new ArrayList();
+        private Font _boldFont;
 
         //
         //===Initializer===
@@ -53,9 +54,9 @@ namespace CustComp.Global
 
         private void updateDataGridView()
         {
-            // Removes from the top until one row is left, so the final row is never removed before
+            // Removes from the top every row but the one for new entries, if the grid has it, before
             // the list is added back.
-            while (dataGridView.Rows.Count > 1)
+            while (dataGridView.Rows.Count > 0 && !dataGridView.Rows[0].IsNewRow)
                 dataGridView.Rows.RemoveAt(0);
 
             foreach (String[] data in list)
@@ -92,7 +93,9 @@ namespace CustComp.Global
                     e.CellStyle.ForeColor = Color.Red;
                 }
 
-                e.CellStyle.Font = new Font(dataGridView.Font, FontStyle.Bold);
+                if (_boldFont == null)
+                    _boldFont = new Font(dataGridView.Font, FontStyle.Bold);
+                e.CellStyle.Font = _boldFont;
             }
         }
 

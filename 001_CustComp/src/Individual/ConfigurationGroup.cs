@@ -151,7 +151,8 @@ namespace CustComp
 
 		private void btnNewSession_Click(object sender, EventArgs e)
 		{
-			new RDPSessionForm(_ip, RDPParameter.Mode.NEW, new Dictionary<string, string>()).ShowDialog(this);
+			using (RDPSessionForm form = new RDPSessionForm(_ip, RDPParameter.Mode.NEW, new Dictionary<string, string>()))
+				form.ShowDialog(this);
 		}
 
 		private void btnEditSession_Click(object sender, EventArgs e)
@@ -188,7 +189,8 @@ namespace CustComp
 						values[pair[0]] = pair[1];
 					}
 				}
-				new RDPSessionForm(_ip, RDPParameter.Mode.EDIT, values).ShowDialog(this);
+				using (RDPSessionForm form = new RDPSessionForm(_ip, RDPParameter.Mode.EDIT, values))
+					form.ShowDialog(this);
 			});
 		}
 
