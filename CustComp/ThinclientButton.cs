@@ -1,8 +1,6 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using System.Xml.Serialization;
-using System.Reflection.Emit;
 using System.Linq;
 
 using iHMC;
@@ -154,7 +152,6 @@ namespace CustComp
 
         private void ThinclientButton_MouseDown(object sender, MouseEventArgs e)
         {
-        	int ok = HMCLoader.HMCLibVersionFromString(this.agentVersion);
 			// In protected mode clicks neither select nor request anything.
 			if(ThinclientScroller.GetInstance().ProtectedMode)
 				return;
@@ -374,7 +371,6 @@ namespace CustComp
 			// Blocks until the upgrade dialog is closed.
 			upgr.ShowDialog();
 			upgr.Dispose();
-			upgr = null;
 		}
     }
 }

@@ -22,11 +22,9 @@ namespace iHMC
 		/// Each code has its own minimum version, e.g. version 334 allows HOSTNAME but not
 		/// VNCSERVER_PASSWORD (335).
 		/// </summary>
-		public override bool isEnable(int c)
+		public override bool isEnable(int code)
 		{
-			int TEMPID_CONFIGURE = 0;
-			TEMPID_CONFIGURE = c;
-			switch (TEMPID_CONFIGURE)
+			switch (code)
 			{
 				case THINCLIENT_PASSWORD:
 					{

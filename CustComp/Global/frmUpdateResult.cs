@@ -3,7 +3,6 @@ using System.Collections;
 using System.Drawing;
 using System.Windows.Forms;
 using iHMC;
-using CustComp;
 
 namespace CustComp.Global
 {
