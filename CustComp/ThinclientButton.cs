@@ -179,9 +179,9 @@ namespace CustComp
 				if(this.Status == "Online" && _clickable)
 				{
 					this.Active = true;
-					int verUnsupported = HMCLoader.HMCLibVersionFromString(agentVersion);
+					int agent_version = HMCLoader.HMCLibVersionFromString(agentVersion);
 					// Agents below 1000 get the upgrade offer.
-					if(verUnsupported < 1000)
+					if(agent_version < 1000)
 					{
 						this.btnUpgrade.Visible = true;
 					}

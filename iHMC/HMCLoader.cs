@@ -290,7 +290,7 @@ namespace iHMC
 		/// Holds every wrapper delegate registered through the list-based Set methods. Entries are
 		/// never removed, so each call adds one entry for the lifetime of the singleton.
 		/// </summary>
-		private System.Collections.ArrayList _arrayList;
+		private System.Collections.ArrayList _wrappers;
 
 		// Singleton
 		private static HMCLoader _instance;		
@@ -301,7 +301,7 @@ namespace iHMC
 		/// </summary>
 		private HMCLoader()
 		{
-			_arrayList = new System.Collections.ArrayList();
+			_wrappers = new System.Collections.ArrayList();
 		}
 
 		/// <summary>
@@ -356,283 +356,283 @@ namespace iHMC
 		/// </summary>
 		public void SetIndivStaticCallback(StandardParameterCallback cb)
 		{
-			StandardParameterCallback pr = new StandardParameterCallback(cb.Invoke);
+			StandardParameterCallback wrapper = new StandardParameterCallback(cb.Invoke);
 			
 			// Added before the native call, so the delegate is referenced from the moment the
 			// library can invoke it.
-			_arrayList.Add(pr);
+			_wrappers.Add(wrapper);
 			
-			HMCLib_IndivStatic_SetCallback(pr);
+			HMCLib_IndivStatic_SetCallback(wrapper);
 		}
 		
 		public void SetIndivDynamicCallback(StandardParameterCallback cb)
 		{	
-			StandardParameterCallback pr = new StandardParameterCallback(cb.Invoke);
+			StandardParameterCallback wrapper = new StandardParameterCallback(cb.Invoke);
 			
-			_arrayList.Add(pr);
+			_wrappers.Add(wrapper);
 						
-			HMCLib_IndivDynamic_SetCallback(pr);
+			HMCLib_IndivDynamic_SetCallback(wrapper);
 		}
 		
 		public void SetIndivControlCallback(StandardStringCallback cb)
 		{
-			StandardStringCallback pr = new StandardStringCallback(cb.Invoke);
+			StandardStringCallback wrapper = new StandardStringCallback(cb.Invoke);
 			
-			_arrayList.Add(pr);
+			_wrappers.Add(wrapper);
 			
-			HMCLib_IndivControl_SetCallback(pr);
+			HMCLib_IndivControl_SetCallback(wrapper);
 		}
 		
 		public void SetIndivLoggingLogOpenCallback(StandardParameterCallback cb)
 		{
-			StandardParameterCallback pr = new StandardParameterCallback(cb.Invoke);
+			StandardParameterCallback wrapper = new StandardParameterCallback(cb.Invoke);
 			
-			_arrayList.Add(pr);
+			_wrappers.Add(wrapper);
 			
-			HMCLib_IndivLogging_LogOpenCallback(pr);
+			HMCLib_IndivLogging_LogOpenCallback(wrapper);
 		}
 		
 		public void SetIndivLoggingLogMsgCallback(StandardParameterCallback cb)
 		{
-			StandardParameterCallback pr = new StandardParameterCallback(cb.Invoke);
+			StandardParameterCallback wrapper = new StandardParameterCallback(cb.Invoke);
 			
-			_arrayList.Add(pr);
+			_wrappers.Add(wrapper);
 			
-			HMCLib_IndivLogging_LogMsgCallback(pr);
+			HMCLib_IndivLogging_LogMsgCallback(wrapper);
 		}
 		
 		public void SetIndivConfigurationTcPasswordChangeCallback(StandardParameterCallback cb)
 		{
-			StandardParameterCallback pr = new StandardParameterCallback(cb.Invoke);
+			StandardParameterCallback wrapper = new StandardParameterCallback(cb.Invoke);
 			
-			_arrayList.Add(pr);
+			_wrappers.Add(wrapper);
 			
-			HMCLib_IndivConfiguration_TcPasswordChangeCallback(pr);		
+			HMCLib_IndivConfiguration_TcPasswordChangeCallback(wrapper);		
 		}
 		
 		public void SetIndivConfigurationChangeHostnameCallback(StandardParameterCallback cb)
 		{
-			StandardParameterCallback pr = new StandardParameterCallback(cb.Invoke);
+			StandardParameterCallback wrapper = new StandardParameterCallback(cb.Invoke);
 			
-			_arrayList.Add(pr);
+			_wrappers.Add(wrapper);
 			
-			HMCLib_IndivConfiguration_ChangeHostnameCallback(pr);
+			HMCLib_IndivConfiguration_ChangeHostnameCallback(wrapper);
 		}
 		
 		public void SetIndivConfigurationVNCPasswordChangeCallback(StandardParameterCallback cb)
 		{
-			StandardParameterCallback pr = new StandardParameterCallback(cb.Invoke);
+			StandardParameterCallback wrapper = new StandardParameterCallback(cb.Invoke);
 			
-			_arrayList.Add(pr);
+			_wrappers.Add(wrapper);
 			
-			HMCLib_IndivConfiguration_VNCPasswordChangedCallback(pr);
+			HMCLib_IndivConfiguration_VNCPasswordChangedCallback(wrapper);
 		}
 		
 		public void SetIndivConfigurationRDPNewSessionCallback(StandardStringCallback cb)
 		{
-			StandardStringCallback pr = new StandardStringCallback(cb.Invoke);
+			StandardStringCallback wrapper = new StandardStringCallback(cb.Invoke);
 			
-			_arrayList.Add(pr);
+			_wrappers.Add(wrapper);
 			
-			HMCLib_IndivConfiguration_RDPNewSessionCallback(pr);
+			HMCLib_IndivConfiguration_RDPNewSessionCallback(wrapper);
 		}
 		
 		public void SetIndivConfigurationRDPSessionDataCallback(StandardParameterCallback cb)
 		{
-			StandardParameterCallback pr = new StandardParameterCallback(cb.Invoke);
+			StandardParameterCallback wrapper = new StandardParameterCallback(cb.Invoke);
 			
-			_arrayList.Add(pr);
+			_wrappers.Add(wrapper);
 			
-			HMCLib_IndivConfiguration_RDPSessionDataCallback(pr);
+			HMCLib_IndivConfiguration_RDPSessionDataCallback(wrapper);
 		}
 		
 		public void SetIndivConfigurationRDPRenameSessionCallback(StandardParameterCallback cb)
 		{
-			StandardParameterCallback pr = new StandardParameterCallback(cb.Invoke);
+			StandardParameterCallback wrapper = new StandardParameterCallback(cb.Invoke);
 			
-			_arrayList.Add(pr);
+			_wrappers.Add(wrapper);
 			
-			HMCLib_IndivConfiguration_RDPRenameSessionCallback(pr);
+			HMCLib_IndivConfiguration_RDPRenameSessionCallback(wrapper);
 		}
 		
 		public void SetIndivConfigurationRDPRemoveSessionCallback(StandardParameterCallback cb)
 		{
-			StandardParameterCallback pr = new StandardParameterCallback(cb.Invoke);
+			StandardParameterCallback wrapper = new StandardParameterCallback(cb.Invoke);
 			
-			_arrayList.Add(pr);
+			_wrappers.Add(wrapper);
 			
-			HMCLib_IndivConfiguration_RDPRemoveSessionCallback(pr);
+			HMCLib_IndivConfiguration_RDPRemoveSessionCallback(wrapper);
 		}
 
 		public void SetIndivConfigurationRDPListSessionCallBack(StandardStringCallback cb)
 		{
-			StandardStringCallback pr = new StandardStringCallback(cb.Invoke);
+			StandardStringCallback wrapper = new StandardStringCallback(cb.Invoke);
 			
-			_arrayList.Add(pr);
+			_wrappers.Add(wrapper);
 			
-			HMCLib_IndivConfiguration_RDPListSessionCallback(pr);
+			HMCLib_IndivConfiguration_RDPListSessionCallback(wrapper);
 		}
 
 		public void SetIndivConfigurationRDPReadSessionFileCallback(StandardStringCallback cb)
 		{
-			StandardStringCallback pr = new StandardStringCallback(cb.Invoke);
+			StandardStringCallback wrapper = new StandardStringCallback(cb.Invoke);
 			
-			_arrayList.Add(pr);
+			_wrappers.Add(wrapper);
 
-			HMCLib_IndivConfiguration_RDPReadSessionFileCallback(pr);
+			HMCLib_IndivConfiguration_RDPReadSessionFileCallback(wrapper);
 		}
 
 		public void SetIndivConfigurationRdpIsAutostartEnableCallback(StandardParameterCallback cb)
 		{
-			StandardParameterCallback pr = new StandardParameterCallback(cb.Invoke);
+			StandardParameterCallback wrapper = new StandardParameterCallback(cb.Invoke);
 			
-			_arrayList.Add(pr);
+			_wrappers.Add(wrapper);
 			
-			HMCLib_IndivConfiguration_RdpIsAutostartEnabledCallback(pr); 			
+			HMCLib_IndivConfiguration_RdpIsAutostartEnabledCallback(wrapper); 			
 		}
 
 		public void SetIndivConfigurationRdpEnableAutostartCallback(StandardParameterCallback cb)
 		{
-			StandardParameterCallback pr = new StandardParameterCallback(cb.Invoke);
+			StandardParameterCallback wrapper = new StandardParameterCallback(cb.Invoke);
 			
-			_arrayList.Add(pr);
+			_wrappers.Add(wrapper);
 			
-			HMCLib_IndivConfiguration_RdpEnableAutostartCallback(pr);					
+			HMCLib_IndivConfiguration_RdpEnableAutostartCallback(wrapper);					
 		}
 
 		public void SetIndivConfigurationRdpDisableAutostartCallback(StandardParameterCallback cb)
 		{
-			StandardParameterCallback pr = new StandardParameterCallback(cb.Invoke);
+			StandardParameterCallback wrapper = new StandardParameterCallback(cb.Invoke);
 			
-			_arrayList.Add(pr);
+			_wrappers.Add(wrapper);
 			
-			HMCLib_IndivConfiguration_RdpDisableAutostartCallback(pr); 					
+			HMCLib_IndivConfiguration_RdpDisableAutostartCallback(wrapper); 					
 		}
 		
 		public void SetIndivConfigurationRdpListAutostartSessionCallback(StandardParameterCallback cb)
 		{
-			StandardParameterCallback pr = new StandardParameterCallback(cb.Invoke);
+			StandardParameterCallback wrapper = new StandardParameterCallback(cb.Invoke);
 			
-			_arrayList.Add(pr);
+			_wrappers.Add(wrapper);
 			
-			HMCLib_IndivConfiguration_RdpListAutostartSessionCallback(pr);					
+			HMCLib_IndivConfiguration_RdpListAutostartSessionCallback(wrapper);					
 		}
 		
 		public void SetIndivConfigurationUpdateInfo1Callback(StandardParameterCallback cb)
 		{
-			StandardParameterCallback pr = new StandardParameterCallback(cb.Invoke);
+			StandardParameterCallback wrapper = new StandardParameterCallback(cb.Invoke);
 			
-			_arrayList.Add(pr);
+			_wrappers.Add(wrapper);
 			
-			HMCLib_IndivConfiguration_UpdateInfo1Callback(pr);
+			HMCLib_IndivConfiguration_UpdateInfo1Callback(wrapper);
 		}
 		
 		public void SetIndivConfigurationCitrixConfigurationTemplateCallback(StandardStringCallback cb)
 		{
-			StandardStringCallback pr = new StandardStringCallback(cb.Invoke);
+			StandardStringCallback wrapper = new StandardStringCallback(cb.Invoke);
 			
-			_arrayList.Add(pr);
+			_wrappers.Add(wrapper);
 			
-			HMCLib_IndivConfiguration_CitrixConfigurationTemplateCallback(pr);
+			HMCLib_IndivConfiguration_CitrixConfigurationTemplateCallback(wrapper);
 		}
 		
 		public void SetIndivConfigurationCitrixSessionDataCallback(StandardParameterCallback cb)
 		{
-			StandardParameterCallback pr = new StandardParameterCallback(cb.Invoke);
+			StandardParameterCallback wrapper = new StandardParameterCallback(cb.Invoke);
 			
-			_arrayList.Add(pr);
+			_wrappers.Add(wrapper);
 			
-			HMCLib_IndivConfiguration_CitrixSessionDataCallback(pr);
+			HMCLib_IndivConfiguration_CitrixSessionDataCallback(wrapper);
 		}
 		
 		public void SetIndivConfigurationCitrixReadSessionDataCallback(StandardParameterCallback cb)
 		{
-			StandardParameterCallback pr = new StandardParameterCallback(cb.Invoke);
+			StandardParameterCallback wrapper = new StandardParameterCallback(cb.Invoke);
 			
-			_arrayList.Add(pr);
+			_wrappers.Add(wrapper);
 			
-			HMCLib_IndivConfiguration_CitrixReadSessionDataCallback(pr);
+			HMCLib_IndivConfiguration_CitrixReadSessionDataCallback(wrapper);
 		}
 		
 		public void SetIndivConfigurationCitrixRemoveSessionCallback(StandardParameterCallback cb)
 		{
-			StandardParameterCallback pr = new StandardParameterCallback(cb.Invoke);
+			StandardParameterCallback wrapper = new StandardParameterCallback(cb.Invoke);
 			
-			_arrayList.Add(pr);
+			_wrappers.Add(wrapper);
 			
-			HMCLib_IndivConfiguration_CitrixRemoveSessionCallback(pr);
+			HMCLib_IndivConfiguration_CitrixRemoveSessionCallback(wrapper);
 		}
 		
 		public void SetIndivConfigurationCitrixListSessionCallback(StandardStringCallback cb)
 		{
-			StandardStringCallback pr = new StandardStringCallback(cb.Invoke);
+			StandardStringCallback wrapper = new StandardStringCallback(cb.Invoke);
 			
-			_arrayList.Add(pr);
+			_wrappers.Add(wrapper);
 			
-			HMCLib_IndivConfiguration_CitrixListSessionCallback(pr);
+			HMCLib_IndivConfiguration_CitrixListSessionCallback(wrapper);
 		}
 		
 		public void SetIndivInteractiveCallback(StandardParameterCallback cb)
 		{
-			StandardParameterCallback pr = new StandardParameterCallback(cb.Invoke);
+			StandardParameterCallback wrapper = new StandardParameterCallback(cb.Invoke);
 			
-			_arrayList.Add(pr);
+			_wrappers.Add(wrapper);
 			
-			HMCLib_IndivInteractive_SetCallback(pr);
+			HMCLib_IndivInteractive_SetCallback(wrapper);
 		}
 		
 		public void SetGlobalVNCPasswordChangedCallback(StandardParameterCallback cb)
 		{
-			StandardParameterCallback pr = new StandardParameterCallback(cb.Invoke);
+			StandardParameterCallback wrapper = new StandardParameterCallback(cb.Invoke);
 			
-			_arrayList.Add(pr);
+			_wrappers.Add(wrapper);
 			
-			HMCLib_Glob_VNCPasswordChangedCallback(pr);
+			HMCLib_Glob_VNCPasswordChangedCallback(wrapper);
 		}
 		
 		public void SetGlobalTcPasswordChangedCallback(StandardParameterCallback cb)
 		{
-			StandardParameterCallback pr = new StandardParameterCallback(cb.Invoke);
+			StandardParameterCallback wrapper = new StandardParameterCallback(cb.Invoke);
 			
-			_arrayList.Add(pr);
+			_wrappers.Add(wrapper);
 			
-			HMCLib_Glob_TcPasswordChangedCallback(pr);
+			HMCLib_Glob_TcPasswordChangedCallback(wrapper);
 		}
 
 		public void SetGlobalUpdateStatusCallback(StandardParameterCallback cb)
 		{
-			StandardParameterCallback pr = new StandardParameterCallback(cb.Invoke);
+			StandardParameterCallback wrapper = new StandardParameterCallback(cb.Invoke);
 			
-			_arrayList.Add(pr);
+			_wrappers.Add(wrapper);
 			
-			HMCLib_Glob_SetUpdateStatusCallback(pr);
+			HMCLib_Glob_SetUpdateStatusCallback(wrapper);
 		}
 		
 		public void SetDConfigMasterStatusCallback(StandardParameterCallback cb)
 		{
-			StandardParameterCallback pr = new StandardParameterCallback(cb.Invoke);
+			StandardParameterCallback wrapper = new StandardParameterCallback(cb.Invoke);
 			
-			_arrayList.Add(pr);
+			_wrappers.Add(wrapper);
 			
-			HMCLib_Indiv_SetDConfigMasterStatusCallback(pr);
+			HMCLib_Indiv_SetDConfigMasterStatusCallback(wrapper);
 		}
 		
 		public void SetDConfigHostStatusCallback(StandardParameterCallback cb)
 		{
-			StandardParameterCallback pr = new StandardParameterCallback(cb.Invoke);
+			StandardParameterCallback wrapper = new StandardParameterCallback(cb.Invoke);
 			
-			_arrayList.Add(pr);
+			_wrappers.Add(wrapper);
 			
-			HMCLib_Indiv_SetDConfigHostStatusCallback(pr);
+			HMCLib_Indiv_SetDConfigHostStatusCallback(wrapper);
 		}
 		
 		public void SetDConfigProgressStatusCallback(StandardParameterCallback cb)
 		{
-			StandardParameterCallback pr = new StandardParameterCallback(cb.Invoke);
+			StandardParameterCallback wrapper = new StandardParameterCallback(cb.Invoke);
 			
-			_arrayList.Add(pr);
+			_wrappers.Add(wrapper);
 			
-			HMCLib_Indiv_SetDConfigProgressStatusCallback(pr);
+			HMCLib_Indiv_SetDConfigProgressStatusCallback(wrapper);
 		}		
 	}
 }
