@@ -192,29 +192,25 @@ namespace iHMC
 		[System.Runtime.InteropServices.DllImport("HMClib.dll")]
 		public static extern void HMCLib_IndivConfiguration_RdpIsAutostartEnabledCallback(StandardParameterCallback cb);
 		
-		/// <summary>
-		/// Windows resolves library names case-insensitively, so HMCLib.dll here loads the same
-		/// module as the HMClib.dll imports.
-		/// </summary>
-		[System.Runtime.InteropServices.DllImport("HMCLib.dll")]		
+		[System.Runtime.InteropServices.DllImport("HMClib.dll")]		
 		public static extern void HMCLib_IndivConfiguration_RdpEnableAutostart(string addr, string name); 
 		
-		[System.Runtime.InteropServices.DllImport("HMCLib.dll")]		
+		[System.Runtime.InteropServices.DllImport("HMClib.dll")]		
 		public static extern void HMCLib_IndivConfiguration_RdpEnableAutostartCallback(StandardParameterCallback cb); 
 		
-		[System.Runtime.InteropServices.DllImport("HMCLib.dll")]
+		[System.Runtime.InteropServices.DllImport("HMClib.dll")]
 		public static extern void HMCLib_IndivConfiguration_RdpDisableAutostart(string addr, string name);
 		
-		[System.Runtime.InteropServices.DllImport("HMCLib.dll")]
+		[System.Runtime.InteropServices.DllImport("HMClib.dll")]
 		public static extern void HMCLib_IndivConfiguration_RdpDisableAutostartCallback(StandardParameterCallback cb); 
 		
-		[System.Runtime.InteropServices.DllImport("HMCLib.dll")]
+		[System.Runtime.InteropServices.DllImport("HMClib.dll")]
 		public static extern void HMCLib_IndivConfiguration_RdpListAutostartSession(string addr);
 		
-		[System.Runtime.InteropServices.DllImport("HMCLib.dll")]
+		[System.Runtime.InteropServices.DllImport("HMClib.dll")]
 		public static extern void HMCLib_IndivConfiguration_RdpListAutostartSessionCallback(StandardParameterCallback cb);
 		
-		[System.Runtime.InteropServices.DllImport("HMCLib.dll")]
+		[System.Runtime.InteropServices.DllImport("HMClib.dll")]
 		private static extern void HMCLib_IndivConfiguration_UpdateInfo1Callback(StandardParameterCallback cb);
 		
 		[System.Runtime.InteropServices.DllImport("HMClib.dll")]

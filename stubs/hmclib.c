@@ -3,7 +3,7 @@
  * It simulates the devices listed in the file named by HMC_DEVICES (one a line:
  * ip;hostname;name=value;...) and answers the calls that HMCLoader makes. Requests are queued
  * and answered from the loop that HMCLibStart runs on the caller's thread; nothing goes over the
- * network. Built as HMClib.dll and HMCLib.dll by stubs/stubs.targets.
+ * network. Built as HMClib.dll by stubs/stubs.targets.
  */
 #define _GNU_SOURCE
 #include <ctype.h>
