@@ -14,7 +14,7 @@ namespace iHMC
 		public MainForm()
 		{
 			InitializeComponent();
-			tabMain.TabPages[1].Text = new LanguageManager.IndividualView().TabName;
+			tabIndividual.Text = new LanguageManager.IndividualView().TabName;
 			// The library calls back through Invoke on these panels, which needs their handles,
 			// and the pages not shown would create them only when first opened.
 			createHandles(this);
